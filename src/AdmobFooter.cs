@@ -1,0 +1,18 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+/// <summary>
+/// The banner at the bottom of the screen, created and loaded when the scene starts.
+/// </summary>
+public class AdmobFooter: MonoBehaviour
+{
+	// Google's published test ID for banners.
+	public string adUnitId = "ca-app-pub-3940256099942544/6300978111";
+	public static BannerView bannerView;
+
+	void Start()
+	{
+		bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+		bannerView.LoadAd(new AdRequest());
+	}
+}
