@@ -10,7 +10,6 @@ using UnityEngine.SceneManagement;
 
 public static class Program
 {
-	static GameObject canvas;
 	static Moves moves;
 
 	public static Moves Build()
@@ -27,8 +26,7 @@ public static class Program
 		managers.AddComponent<FadeManager>();
 		new GameObject("AdmobHeader").AddComponent<AdmobHeader>();
 		new GameObject("AdmobFooter").AddComponent<AdmobFooter>();
-		canvas = new GameObject("Canvas");
-		moves = canvas.AddComponent<Moves>();
+		moves = new GameObject("Canvas").AddComponent<Moves>();
 		moves.PanelRooms = new GameObject("PanelRooms");
 		moves.PanelItems = new GameObject("PanelItems");
 		for (int i = 1; i <= 10; i++)
@@ -50,7 +48,7 @@ public static class Program
 		else if(handler == null){
 			Console.WriteLine("unknown: " + line);
 		}
-		else if(canvas.GetComponent<Moves>() == null){
+		else if(moves.gameObject.GetComponent<Moves>() == null){
 			Console.WriteLine("Moves is gone: " + line + " not called");
 		}
 		else{

@@ -1,5 +1,6 @@
 // Stand-in for the Google Mobile Ads Unity plugin, which is not rebuilt here: no network and no ad.
-// Only what AdmobHeader, AdmobFooter and Moves call; loading and destroying a banner write a line.
+// Only what AdmobHeader, AdmobFooter, Moves and the tests call; loading and destroying a banner
+// write a line, and Destroy marks the banner destroyed.
 using System;
 
 namespace GoogleMobileAds.Api

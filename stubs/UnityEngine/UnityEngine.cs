@@ -32,16 +32,11 @@ namespace UnityEngine
 
 	public class MonoBehaviour: Component
 	{
-		public Coroutine StartCoroutine(IEnumerator routine)
+		public void StartCoroutine(IEnumerator routine)
 		{
 			while(routine.MoveNext()){
 			}
-			return new Coroutine();
 		}
-	}
-
-	public class Coroutine
-	{
 	}
 
 	public sealed class GameObject: Object
